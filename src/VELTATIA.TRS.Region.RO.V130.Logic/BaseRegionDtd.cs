@@ -1,0 +1,9 @@
+namespace VELTATIA.TRS.Validation.Region.Ukraine.V1_0.Logic
+{
+    public class BaseRegionDtd
+    {
+        public const string RegionDTDVersion = "1.0";
+        public const string RegionShemaDTDVersion = "1.0";
+        public const int GuidanceNumber = 100;
+    }
+}
