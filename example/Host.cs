@@ -1,4 +1,4 @@
-#:project ../src/VELTATIA.TRS.Region.UA.V1031.Logic
+#:project ../src/VELTATIA.TRS.Validation.Region.Ukraine.V1_0.Logic
 // Does the VELTATIA TRS host's part through a Unity container.
 using Unity;
 using VELTATIA.TRS.Common.Core.Interface;

@@ -1,4 +1,4 @@
-#:project ../src/VELTATIA.TRS.Region.UA.V1031.Logic
+#:project ../src/VELTATIA.TRS.Validation.Region.Ukraine.V1_0.Logic
 #:package xunit.v3@3.2.2
 namespace VELTATIA.TRS.Validation.Region.Ukraine.V1_0.Logic
 {
