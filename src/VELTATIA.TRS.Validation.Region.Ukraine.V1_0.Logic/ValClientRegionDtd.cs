@@ -7,7 +7,7 @@ namespace VELTATIA.TRS.Validation.Region.Ukraine.V1_0.Logic
     {
         public override string RegionDTDVersion => BaseRegionDtd.RegionDTDVersion;
 
-        public override string DTDSchemaVersion => BaseRegionDtd.RegionShemaDTDVersion;
+        public override string DTDSchemaVersion => BaseRegionDtd.RegionSchemaDTDVersion;
 
         public override int GuidanceNumber => BaseRegionDtd.GuidanceNumber;
 
